@@ -84,8 +84,7 @@ public class MapManagerR {
 		map.setSpriteName("map3");
 		map.playerPosCount = 12;
 		map.setActive(true); 
-		// Maps two to five share one array, so a change made through any of them shows in all.
-		map.posPlayerAtUp = posPlayerAtUpMap2;
+		map.posPlayerAtUp = posPlayerAtUpMap3;
 		map.initMap();
 		this.maps.Add(map) ;
 		
@@ -96,7 +95,7 @@ public class MapManagerR {
 		map.setSpriteName("map4");
 		map.playerPosCount = 12;
 		map.setActive(true); 
-		map.posPlayerAtUp = posPlayerAtUpMap2;
+		map.posPlayerAtUp = posPlayerAtUpMap4;
 		map.initMap();
 		this.maps.Add(map);
 
