@@ -26,5 +26,12 @@ public class Program {
 			if (m.active) active ++;
 		}
 		Console.WriteLine("Active maps after UnlockAllMaps: " + active);
+
+		Console.WriteLine("check(): " + U3dCallAndroid.check());
+		U3dCallAndroid.rateGame();
+		U3dCallAndroid.ShareOther();
+		U3dCallAndroid.OpenDownload("com.example.maps");
+		U3dCallAndroid.ShowLeaderboardsRequested(level, 1);
+		U3dCallAndroid.ShowAchievementsRequested(level);
 	}
 }

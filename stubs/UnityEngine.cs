@@ -1,6 +1,7 @@
 // A plain stand-in for the Unity engine: only the members the game's scripts call. No engine runs here.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine {
 	public class Object {
@@ -29,6 +30,37 @@ namespace UnityEngine {
 	public static class Debug {
 		public static void Log (object message) {
 			Console.WriteLine(message);
+		}
+	}
+
+	// Unity's Android bridge: no Java runs here, so each call only writes its line.
+	public class AndroidJavaObject {
+		string className;
+
+		public AndroidJavaObject (string className, params object[] args) {
+			this.className = className;
+		}
+
+		public void Call (string methodName, params object[] args) {
+			Debug.Log(className + "." + methodName + "(" + string.Join(", ", args) + ")");
+		}
+
+		// The activity is the program that runs: it answers with that program's full assembly name.
+		public T Call<T> (string methodName, params object[] args) {
+			Call(methodName, args);
+			return (T)(object)Assembly.GetEntryAssembly().FullName;
+		}
+	}
+
+	public class AndroidJavaClass {
+		string className;
+
+		public AndroidJavaClass (string className) {
+			this.className = className;
+		}
+
+		public T GetStatic<T> (string fieldName) {
+			return (T)(object)new AndroidJavaObject(className + "." + fieldName);
 		}
 	}
 }
