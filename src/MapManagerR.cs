@@ -5,7 +5,7 @@ public class MapManagerR {
 	GameResR gameRes;
 	public MapR curUnlockMap = null;
 	public ArrayList maps = new ArrayList();
-	int curMapIndex1 = 3;
+	int curMapIndexValue = 3;
 	
 	public bool[] posPlayerAtUpMap1 = new bool[]{true,true,true,true,true,false,false,false,false,false,
 												false,false,false,false,false,false,false,false,false,false};
@@ -32,8 +32,8 @@ public class MapManagerR {
 	}
 	
 	public int curMapIndex {
-		set { this.curMapIndex1 = value; }
-		get { return this.curMapIndex1; }
+		set { this.curMapIndexValue = value; }
+		get { return this.curMapIndexValue; }
 	}
 	
 	public void SetCurMapIndex (int cmi) {
