@@ -46,20 +46,17 @@ public class U3dCallAndroid
 		{
 			return;
 		}
-		object[] args = new object[1];
-		args[0] = pName;
-		srMain.Call("OpenDownload", args);
+		srMain.Call("OpenDownload", pName);
 	}
 
 	public static void ShowLeaderboardsRequested(int maxlevel,int type)
 	{
-		Debug.Log(string.Empty + maxlevel);
+		Debug.Log(maxlevel);
 		if (ChartboostAds.bShowing)
 		{
 			return;
 		}
-		object[] args = new object[] { string.Empty + maxlevel, string.Empty + type };
-		srMain.Call("ShowLeaderboardsRequested", args);
+		srMain.Call("ShowLeaderboardsRequested", maxlevel.ToString(), type.ToString());
 	}
 
 
@@ -70,8 +67,7 @@ public class U3dCallAndroid
 		{
 			return;
 		}
-		object[] args = new object[] { string.Empty + maxlevel };
-		srMain.Call("ShowAchievementsRequested", args);
+		srMain.Call("ShowAchievementsRequested", maxlevel.ToString());
 	}
 
 	public static void showQuests(int quest)
